@@ -1,0 +1,68 @@
+#pragma warning disable 1591
+
+namespace Borland.Delphi
+{
+	using System;
+	using System.ComponentModel;
+	using System.Runtime.CompilerServices;
+	using System.Runtime.InteropServices;
+	using Borland.Delphi.Units;
+	
+	
+	/// <summary>
+	/// AllowMultiple is false, so a method can carry only one message number.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.Method, AllowMultiple=false)]
+	[TUnitName("Borland.Delphi.System")]
+	public class MessageMethodAttribute : Attribute
+	{
+		internal int FID;
+		public MessageMethodAttribute(int AID)
+		{
+			FID = AID;
+		}
+		[Browsable(false)]
+		public int ID
+		{
+			get
+			{
+				int Result;
+				Result = FID;
+				return Result;
+			}
+		}
+		
+		static MessageMethodAttribute()
+		{
+			// Runs the unit's static initializer before this attribute is first used.
+			RuntimeHelpers.RunClassConstructor(typeof (Borland.Delphi.Units.System).TypeHandle);
+		}
+		
+		[CLSCompliant(false)]
+		[ComVisible(false)]
+		public class n : b
+		{
+			public static n az = new n();
+			
+			public n()
+			{
+				FInstanceTypeHandle = typeof (MessageMethodAttribute).TypeHandle;
+			}
+			
+			static n()
+			{
+				// Runs the attribute's static constructor first, which also initializes the unit.
+				RuntimeHelpers.RunClassConstructor(typeof (MessageMethodAttribute).TypeHandle);
+			}
+			
+			public virtual object __n44d8890f883820620ec58307(int AID)
+			{
+				object Result;
+				// Each call builds a new attribute; AID is stored unchecked.
+				Result = new MessageMethodAttribute(AID);
+				return Result;
+			}
+		}
+	} /* class MessageMethodAttribute */
+	
+} /* namespace Borland.Delphi */
