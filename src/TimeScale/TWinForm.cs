@@ -3,7 +3,6 @@ namespace TimeScale
 	using System;
 	using System.Drawing;
 	using Borland.Delphi;
-	using Borland.Delphi.System;
 	using TimeScale2;
 	using TimeScale3;
 	using System.Windows.Forms;

@@ -2,7 +2,6 @@ namespace TimeScale3 {
 	using System;
 	using System.Drawing;
 	using Borland.Delphi;
-	using Borland.Delphi.System;
 	using TimeScale3.Units;
 	using System.Windows.Forms;
 

@@ -10,6 +10,27 @@ namespace Borland.Delphi
 	
 	
 	/// <summary>
+	/// Names the Delphi unit that a class was declared in.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.Class)]
+	public class TUnitNameAttribute : Attribute
+	{
+		internal string FUnitName;
+		public TUnitNameAttribute(string AUnitName)
+		{
+			FUnitName = AUnitName;
+		}
+	}
+	
+	/// <summary>
+	/// Base of the metaclass objects: each records the type that it stands for.
+	/// </summary>
+	public class TBaseClass
+	{
+		protected RuntimeTypeHandle FInstanceTypeHandle;
+	}
+	
+	/// <summary>
 	/// AllowMultiple is false, so a method can carry only one message number.
 	/// </summary>
 	[AttributeUsage(AttributeTargets.Method, AllowMultiple=false)]
@@ -40,7 +61,7 @@ namespace Borland.Delphi
 		
 		[CLSCompliant(false)]
 		[ComVisible(false)]
-		public class n : b
+		public class n : TBaseClass
 		{
 			public static n az = new n();
 			

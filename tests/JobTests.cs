@@ -1,0 +1,103 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using AxKnTViewLib;
+using Borland.Delphi;
+using KnTViewLib;
+using TimeScale;
+using TimeScale2;
+using TimeScale3;
+using Xunit;
+
+// WinForms under Mono wants one thread.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace TimeScalePrj.Tests
+{
+	/// <summary>
+	/// One test a job of shared/JOBS.md, through the forms as the program joins them.
+	/// </summary>
+	public class JobTests : IDisposable
+	{
+		private readonly TWinForm MainForm = new TWinForm();
+
+		public JobTests()
+		{
+			MainForm.Show();
+		}
+
+		public void Dispose()
+		{
+			foreach (Form OpenForm in Application.OpenForms.Cast<Form>().ToList())
+				OpenForm.Dispose();
+			MainForm.Dispose();
+		}
+
+		private static T Find<T>(Control Parent, string Name) where T : Control
+		{
+			return (T) Parent.Controls.Find(Name, false).Single();
+		}
+
+		private static string[] FirstCells(AxKnTView View)
+		{
+			return View.Items.Select(NItem => NItem.Cells.Item(1).Value).ToArray();
+		}
+
+		private T[] Opened<T>(string ButtonName, int Clicks) where T : Form
+		{
+			for (int i = 0; i < Clicks; i++)
+				Find<Button>(MainForm, ButtonName).PerformClick();
+			return Application.OpenForms.OfType<T>().ToArray();
+		}
+
+		[Fact]
+		public void MainWindowViewsHoldTheirSettings()
+		{
+			KnTViewLib.TimeScale Scale1 = Find<AxKnTView>(MainForm, "KnTView1").TimeScale;
+			Assert.Equal(TivScaleUnit.tivScaleUnitYear, Scale1.Large.Unit);
+			Assert.Equal(16m, Scale1.Large.Font.Size);
+			Assert.True(Find<AxKnTView>(MainForm, "KnTView3").TimeScale.Small.Hidden);
+			foreach (string Name in new[] { "KnTView1", "KnTView2", "KnTView3" })
+				Assert.Single(Find<AxKnTView>(MainForm, Name).Items);
+		}
+
+		[Fact]
+		public void SecondFormButtonOpensANewSecondFormEachClick()
+		{
+			SecondForm Second = Opened<SecondForm>("cmdShow2ndForm", 1).Single();
+			Assert.Equal(TivWindowFit.wfFitToWindow, Find<AxKnTView>(Second, "KnTView3").TimeScale.WindowFit);
+			Assert.Equal("2010/1/1", Find<AxKnTView>(Second, "KnTView4").ViewTopTime);
+			Assert.Equal(2, Opened<SecondForm>("cmdShow2ndForm", 1).Length);
+		}
+
+		[Fact]
+		public void ThirdFormButtonOpensViewsOfAHundredNumberedRows()
+		{
+			ThirdForm Third = Opened<ThirdForm>("cmdShow3rdForm", 1).Single();
+			string[] Numbers = Enumerable.Range(1, 100).Select(n => n.ToString()).ToArray();
+			Assert.Equal(Numbers, FirstCells(Find<AxKnTView>(Third, "KnTView1")));
+			Assert.Equal(Numbers, FirstCells(Find<AxKnTView>(Third, "KnTView2")));
+			Assert.Equal(2, Opened<ThirdForm>("cmdShow3rdForm", 1).Length);
+		}
+
+		[Fact]
+		public void MetaclassesMakeANewInstanceEachCall()
+		{
+			object Form1 = TWinForm.TWinFormMeta.Instance.__n44d8890f883820620ec58307();
+			object Form2 = TWinForm.TWinFormMeta.Instance.__n44d8890f883820620ec58307();
+			object Form3 = ThirdForm.ThirdFormMeta.Instance.__n44d8890f883820620ec58307();
+			object Form4 = ThirdForm.ThirdFormMeta.Instance.__n44d8890f883820620ec58307();
+			Assert.IsType<TWinForm>(Form1);
+			Assert.NotSame(Form1, Form2);
+			Assert.IsType<ThirdForm>(Form3);
+			Assert.NotSame(Form3, Form4);
+			foreach (object Made in new[] { Form1, Form2, Form3, Form4 })
+				((Form) Made).Dispose();
+
+			object Attribute1 = MessageMethodAttribute.n.az.__n44d8890f883820620ec58307(0x0400);
+			object Attribute2 = MessageMethodAttribute.n.az.__n44d8890f883820620ec58307(0x0400);
+			Assert.Equal(0x0400, Assert.IsType<MessageMethodAttribute>(Attribute1).ID);
+			Assert.NotSame(Attribute1, Attribute2);
+		}
+	}
+}
