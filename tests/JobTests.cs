@@ -56,7 +56,13 @@ namespace TimeScalePrj.Tests
 			KnTViewLib.TimeScale Scale1 = Find<AxKnTView>(MainForm, "KnTView1").TimeScale;
 			Assert.Equal(TivScaleUnit.tivScaleUnitYear, Scale1.Large.Unit);
 			Assert.Equal(16m, Scale1.Large.Font.Size);
-			Assert.True(Find<AxKnTView>(MainForm, "KnTView3").TimeScale.Small.Hidden);
+			Assert.Equal(3, Scale1.Medium.Interval);
+			KnTViewLib.TimeScale Scale2 = Find<AxKnTView>(MainForm, "KnTView2").TimeScale;
+			Assert.Equal(new[] { TivScaleUnit.tivScaleUnitWeek, TivScaleUnit.tivScaleUnitWeek, TivScaleUnit.tivScaleUnitDay },
+				new[] { Scale2.Medium.Unit, Scale2.Small.Unit, Scale2.Small.SubUnit });
+			KnTViewLib.TimeScale Scale3 = Find<AxKnTView>(MainForm, "KnTView3").TimeScale;
+			Assert.Equal(new[] { TivScaleUnit.tivScaleUnitWeek, TivScaleUnit.tivScaleUnitDay }, new[] { Scale3.Large.Unit, Scale3.Medium.Unit });
+			Assert.True(Scale3.Small.Hidden);
 			foreach (string Name in new[] { "KnTView1", "KnTView2", "KnTView3" })
 				Assert.Single(Find<AxKnTView>(MainForm, Name).Items);
 		}
@@ -66,7 +72,10 @@ namespace TimeScalePrj.Tests
 		{
 			SecondForm Second = Opened<SecondForm>("cmdShow2ndForm", 1).Single();
 			Assert.Equal(TivWindowFit.wfFitToWindow, Find<AxKnTView>(Second, "KnTView3").TimeScale.WindowFit);
-			Assert.Equal("2010/1/1", Find<AxKnTView>(Second, "KnTView4").ViewTopTime);
+			AxKnTView View4 = Find<AxKnTView>(Second, "KnTView4");
+			Assert.Equal("2010/1/1", View4.ViewTopTime);
+			Assert.Equal(new[] { "stWeek tivSunday 0:00-0:00 E95BF1", "stWeek tivSaturday 0:00-0:00 FF0000" },
+				View4.TimeScale.SpecialTimeSet.SpecialTimes.Select(t => $"{t.Pattern} {t.Target} {t.Start}-{t.Finish} {t.Fill.BackColor:X6}"));
 			Assert.Equal(2, Opened<SecondForm>("cmdShow2ndForm", 1).Length);
 		}
 

@@ -237,7 +237,7 @@ namespace TimeScale
 			// [Medium] Scale Unit
 			KnTView1.TimeScale.Medium.Unit = KnTViewLib.TivScaleUnit.tivScaleUnitMonth;
 			// [Medium] Scale Interval
-			KnTView1.TimeScale.Medium.Interval = (byte)2;
+			KnTView1.TimeScale.Medium.Interval = (byte)3;
 			// [Medium] Scale Format
 			KnTView1.TimeScale.Medium.Format = "m月";
 
@@ -268,7 +268,7 @@ namespace TimeScale
 
 			// [Medium]
 			// [Medium] Scale Unit
-			KnTView2.TimeScale.Medium.Unit = KnTViewLib.TivScaleUnit.tivScaleUnitDay;
+			KnTView2.TimeScale.Medium.Unit = KnTViewLib.TivScaleUnit.tivScaleUnitWeek;
 			// [Medium] Scale Interval
 			KnTView2.TimeScale.Medium.Interval = (byte)1;
 			// [Medium] Scale Format
@@ -276,11 +276,11 @@ namespace TimeScale
 
 			// [Small]
 			// [Small] Scale Unit
-			KnTView2.TimeScale.Small.Unit = KnTViewLib.TivScaleUnit.tivScaleUnitDay;
+			KnTView2.TimeScale.Small.Unit = KnTViewLib.TivScaleUnit.tivScaleUnitWeek;
 			// [Small] Scale Interval
 			KnTView2.TimeScale.Small.Interval = (byte)1;
 			// [Small] Sub Unit
-			KnTView2.TimeScale.Small.SubUnit = KnTViewLib.TivScaleUnit.tivScaleUnitWeek;
+			KnTView2.TimeScale.Small.SubUnit = KnTViewLib.TivScaleUnit.tivScaleUnitDay;
 			// [Small] Sub Interval
 			KnTView2.TimeScale.Small.SubInterval = (byte)1;
 
@@ -294,14 +294,14 @@ namespace TimeScale
 
 			// Daily 2
 			// [Large] Scale Unit
-			KnTView3.TimeScale.Large.Unit = KnTViewLib.TivScaleUnit.tivScaleUnitDay;
+			KnTView3.TimeScale.Large.Unit = KnTViewLib.TivScaleUnit.tivScaleUnitWeek;
 			// [Large] Scale Interval
 			KnTView3.TimeScale.Large.Interval = (byte)1;
 			// [Large] Scale Format
 			KnTView3.TimeScale.Large.Format = "yyyy年m月d日";
 
 			// [Medium] Scale Unite
-			KnTView3.TimeScale.Medium.Unit = KnTViewLib.TivScaleUnit.tivScaleUnitWeek;
+			KnTView3.TimeScale.Medium.Unit = KnTViewLib.TivScaleUnit.tivScaleUnitDay;
 			// Medium Line Unit Interval
 			KnTView3.TimeScale.Medium.Interval = (byte)1;
 			// [Medium] Scale Format

@@ -245,17 +245,20 @@ namespace TimeScale2 {
 			this.KnTView4.TimeScale.DayOfWeekColor(KnTViewLib.TivDayOfWeek.tivSaturday, this.RGB(128, 255, 255));
 			this.KnTView4.TimeScale.DayOfWeekColor(KnTViewLib.TivDayOfWeek.tivSunday, this.RGB(255, 255, 0));
 			KnTViewLib.SpecialTimeSet SpecialTimeSet = this.KnTView4.SpecialTimeSets.Add(null, null);
-			SpecialTimeSet.SpecialTimes.Add(null, null).Pattern = KnTViewLib.TivSpecialTime.stWeek;
-			SpecialTimeSet.SpecialTimes.Add(null, null).Target = KnTViewLib.TivDayOfWeek.tivSunday;
-			SpecialTimeSet.SpecialTimes.Add(null, null).Start = "0:00";
-			SpecialTimeSet.SpecialTimes.Add(null, null).Finish = "0:00";
-			SpecialTimeSet.SpecialTimes.Add(null, null).Fill.BackColor = (uint)this.RGB(241, 91, 233);
-			SpecialTimeSet.SpecialTimes.Add(null, null).Pattern = KnTViewLib.TivSpecialTime.stWeek;
-			SpecialTimeSet.SpecialTimes.Add(null, null).Target = KnTViewLib.TivDayOfWeek.tivSaturday;
-			SpecialTimeSet.SpecialTimes.Add(null, null).Start = "0:00";
-			SpecialTimeSet.SpecialTimes.Add(null, null).Finish = "0:00";
-			SpecialTimeSet.SpecialTimes.Add(null, null).Fill.BackColor = (uint)this.RGB(0, 0, 255);
-			_ = this.KnTView4.TimeScale.SpecialTimeSet;
+			KnTViewLib.SpecialTime SpecialTime;
+			SpecialTime = SpecialTimeSet.SpecialTimes.Add(null, null);
+			SpecialTime.Pattern = KnTViewLib.TivSpecialTime.stWeek;
+			SpecialTime.Target = KnTViewLib.TivDayOfWeek.tivSunday;
+			SpecialTime.Start = "0:00";
+			SpecialTime.Finish = "0:00";
+			SpecialTime.Fill.BackColor = (uint)this.RGB(241, 91, 233);
+			SpecialTime = SpecialTimeSet.SpecialTimes.Add(null, null);
+			SpecialTime.Pattern = KnTViewLib.TivSpecialTime.stWeek;
+			SpecialTime.Target = KnTViewLib.TivDayOfWeek.tivSaturday;
+			SpecialTime.Start = "0:00";
+			SpecialTime.Finish = "0:00";
+			SpecialTime.Fill.BackColor = (uint)this.RGB(0, 0, 255);
+			this.KnTView4.TimeScale.SpecialTimeSet = SpecialTimeSet;
 		}
 		
 		protected override void Dispose(bool Disposing) {
