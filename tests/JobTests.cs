@@ -43,10 +43,12 @@ namespace TimeScalePrj.Tests
 			return View.Items.Select(NItem => NItem.Cells.Item(1).Value).ToArray();
 		}
 
-		private T[] Opened<T>(string ButtonName, int Clicks) where T : Form
+		/// <summary>
+		/// Clicks the main window's button once and returns every window of type T that is open.
+		/// </summary>
+		private T[] Opened<T>(string ButtonName) where T : Form
 		{
-			for (int i = 0; i < Clicks; i++)
-				Find<Button>(MainForm, ButtonName).PerformClick();
+			Find<Button>(MainForm, ButtonName).PerformClick();
 			return Application.OpenForms.OfType<T>().ToArray();
 		}
 
@@ -70,23 +72,23 @@ namespace TimeScalePrj.Tests
 		[Fact]
 		public void SecondFormButtonOpensANewSecondFormEachClick()
 		{
-			SecondForm Second = Opened<SecondForm>("cmdShow2ndForm", 1).Single();
+			SecondForm Second = Opened<SecondForm>("cmdShow2ndForm").Single();
 			Assert.Equal(TivWindowFit.wfFitToWindow, Find<AxKnTView>(Second, "KnTView3").TimeScale.WindowFit);
 			AxKnTView View4 = Find<AxKnTView>(Second, "KnTView4");
 			Assert.Equal("2010/1/1", View4.ViewTopTime);
 			Assert.Equal(new[] { "stWeek tivSunday 0:00-0:00 E95BF1", "stWeek tivSaturday 0:00-0:00 FF0000" },
 				View4.TimeScale.SpecialTimeSet.SpecialTimes.Select(t => $"{t.Pattern} {t.Target} {t.Start}-{t.Finish} {t.Fill.BackColor:X6}"));
-			Assert.Equal(2, Opened<SecondForm>("cmdShow2ndForm", 1).Length);
+			Assert.Equal(2, Opened<SecondForm>("cmdShow2ndForm").Length);
 		}
 
 		[Fact]
 		public void ThirdFormButtonOpensViewsOfAHundredNumberedRows()
 		{
-			ThirdForm Third = Opened<ThirdForm>("cmdShow3rdForm", 1).Single();
+			ThirdForm Third = Opened<ThirdForm>("cmdShow3rdForm").Single();
 			string[] Numbers = Enumerable.Range(1, 100).Select(n => n.ToString()).ToArray();
 			Assert.Equal(Numbers, FirstCells(Find<AxKnTView>(Third, "KnTView1")));
 			Assert.Equal(Numbers, FirstCells(Find<AxKnTView>(Third, "KnTView2")));
-			Assert.Equal(2, Opened<ThirdForm>("cmdShow3rdForm", 1).Length);
+			Assert.Equal(2, Opened<ThirdForm>("cmdShow3rdForm").Length);
 		}
 
 		[Fact]
