@@ -94,10 +94,10 @@ namespace TimeScalePrj.Tests
 		[Fact]
 		public void MetaclassesMakeANewInstanceEachCall()
 		{
-			object Form1 = TWinForm.TWinFormMeta.Instance.__n44d8890f883820620ec58307();
-			object Form2 = TWinForm.TWinFormMeta.Instance.__n44d8890f883820620ec58307();
-			object Form3 = ThirdForm.ThirdFormMeta.Instance.__n44d8890f883820620ec58307();
-			object Form4 = ThirdForm.ThirdFormMeta.Instance.__n44d8890f883820620ec58307();
+			object Form1 = TWinForm.TWinFormMeta.Instance.Create();
+			object Form2 = TWinForm.TWinFormMeta.Instance.Create();
+			object Form3 = ThirdForm.ThirdFormMeta.Instance.Create();
+			object Form4 = ThirdForm.ThirdFormMeta.Instance.Create();
 			Assert.IsType<TWinForm>(Form1);
 			Assert.NotSame(Form1, Form2);
 			Assert.IsType<ThirdForm>(Form3);
@@ -105,8 +105,8 @@ namespace TimeScalePrj.Tests
 			foreach (object Made in new[] { Form1, Form2, Form3, Form4 })
 				((Form) Made).Dispose();
 
-			object Attribute1 = MessageMethodAttribute.n.az.__n44d8890f883820620ec58307(0x0400);
-			object Attribute2 = MessageMethodAttribute.n.az.__n44d8890f883820620ec58307(0x0400);
+			object Attribute1 = MessageMethodAttribute.MessageMethodAttributeMeta.Instance.Create(0x0400);
+			object Attribute2 = MessageMethodAttribute.MessageMethodAttributeMeta.Instance.Create(0x0400);
 			Assert.Equal(0x0400, Assert.IsType<MessageMethodAttribute>(Attribute1).ID);
 			Assert.NotSame(Attribute1, Attribute2);
 		}

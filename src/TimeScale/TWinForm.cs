@@ -395,7 +395,7 @@ namespace TimeScale
 			/// <summary>
 			/// Returns a new TWinForm on every call; nothing is cached.
 			/// </summary>
-			public virtual object __n44d8890f883820620ec58307()
+			public virtual object Create()
 			{
 				object res=new TWinForm();
 				return res;

@@ -290,7 +290,7 @@ namespace TimeScale3 {
 			/// <summary>
 			/// Creates a new ThirdForm on every call; nothing is cached.
 			/// </summary>
-			public virtual object __n44d8890f883820620ec58307()
+			public virtual object Create()
 			{
 				object res = new ThirdForm();
 				return res;

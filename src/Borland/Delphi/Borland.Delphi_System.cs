@@ -61,22 +61,22 @@ namespace Borland.Delphi
 		
 		[CLSCompliant(false)]
 		[ComVisible(false)]
-		public class n : TBaseClass
+		public class MessageMethodAttributeMeta : TBaseClass
 		{
-			public static n az = new n();
+			public static MessageMethodAttributeMeta Instance = new MessageMethodAttributeMeta();
 			
-			public n()
+			public MessageMethodAttributeMeta()
 			{
 				FInstanceTypeHandle = typeof (MessageMethodAttribute).TypeHandle;
 			}
 			
-			static n()
+			static MessageMethodAttributeMeta()
 			{
 				// Runs the attribute's static constructor first, which also initializes the unit.
 				RuntimeHelpers.RunClassConstructor(typeof (MessageMethodAttribute).TypeHandle);
 			}
 			
-			public virtual object __n44d8890f883820620ec58307(int AID)
+			public virtual object Create(int AID)
 			{
 				object Result;
 				// Each call builds a new attribute; AID is stored unchecked.
