@@ -213,8 +213,7 @@ namespace TimeScale
 
 		/// <summary>
 		/// Runs after the views have restored their OcxState, so each value set here replaces the
-		/// stored one. The font size passes through sbyte, so it must stay within -128 to 127; 200
-		/// would wrap to -56. Intervals are bytes, from 0 to 255.
+		/// stored one. Intervals are bytes, from 0 to 255.
 		/// </summary>
 		private void TWinForm_Load(object sender,EventArgs e)
 		{
@@ -225,19 +224,19 @@ namespace TimeScale
 			// [Large] Scale Unit
 			KnTView1.TimeScale.Large.Unit = KnTViewLib.TivScaleUnit.tivScaleUnitYear;
 			// [Large] Scale Interval
-			KnTView1.TimeScale.Large.Interval = (byte)1;
+			KnTView1.TimeScale.Large.Interval = 1;
 			// [Large] Scale Format
 			KnTView1.TimeScale.Large.Format = "yyyy年";
 
 			// [Large] Font Size
 			pnFontSize = 16;
-			((stdole.Font) (KnTView1.TimeScale.Large.Font)).Size = ((decimal) (sbyte) pnFontSize);
+			KnTView1.TimeScale.Large.Font.Size = pnFontSize;
 
 			// [Medium]
 			// [Medium] Scale Unit
 			KnTView1.TimeScale.Medium.Unit = KnTViewLib.TivScaleUnit.tivScaleUnitMonth;
 			// [Medium] Scale Interval
-			KnTView1.TimeScale.Medium.Interval = (byte)3;
+			KnTView1.TimeScale.Medium.Interval = 3;
 			// [Medium] Scale Format
 			KnTView1.TimeScale.Medium.Format = "m月";
 
@@ -245,11 +244,11 @@ namespace TimeScale
 			// [Small] Scale Unit
 			KnTView1.TimeScale.Small.Unit = KnTViewLib.TivScaleUnit.tivScaleUnitMonth;
 			// [Small] Scale Interval
-			KnTView1.TimeScale.Small.Interval = (byte)3;
+			KnTView1.TimeScale.Small.Interval = 3;
 			// [Small] Sub Unit
 			KnTView1.TimeScale.Small.SubUnit = KnTViewLib.TivScaleUnit.tivScaleUnitMonth;
 			// [Small] Sub Interval
-			KnTView1.TimeScale.Small.SubInterval = (byte)1;
+			KnTView1.TimeScale.Small.SubInterval = 1;
 
 			// [Format]
 			// [Format] Width Per Scale
@@ -262,7 +261,7 @@ namespace TimeScale
 			// [Large] Scale Unit
 			KnTView2.TimeScale.Large.Unit = KnTViewLib.TivScaleUnit.tivScaleUnitMonth;
 			// [Large] Scale Interval
-			KnTView2.TimeScale.Large.Interval = (byte)1;
+			KnTView2.TimeScale.Large.Interval = 1;
 			// [Large] Scale Format
 			KnTView2.TimeScale.Large.Format = "yyyy年m月";
 
@@ -270,7 +269,7 @@ namespace TimeScale
 			// [Medium] Scale Unit
 			KnTView2.TimeScale.Medium.Unit = KnTViewLib.TivScaleUnit.tivScaleUnitWeek;
 			// [Medium] Scale Interval
-			KnTView2.TimeScale.Medium.Interval = (byte)1;
+			KnTView2.TimeScale.Medium.Interval = 1;
 			// [Medium] Scale Format
 			KnTView2.TimeScale.Medium.Format = "d日";
 
@@ -278,11 +277,11 @@ namespace TimeScale
 			// [Small] Scale Unit
 			KnTView2.TimeScale.Small.Unit = KnTViewLib.TivScaleUnit.tivScaleUnitWeek;
 			// [Small] Scale Interval
-			KnTView2.TimeScale.Small.Interval = (byte)1;
+			KnTView2.TimeScale.Small.Interval = 1;
 			// [Small] Sub Unit
 			KnTView2.TimeScale.Small.SubUnit = KnTViewLib.TivScaleUnit.tivScaleUnitDay;
 			// [Small] Sub Interval
-			KnTView2.TimeScale.Small.SubInterval = (byte)1;
+			KnTView2.TimeScale.Small.SubInterval = 1;
 
 			// [Format]
 			// [Format] Width Per Scale
@@ -296,14 +295,14 @@ namespace TimeScale
 			// [Large] Scale Unit
 			KnTView3.TimeScale.Large.Unit = KnTViewLib.TivScaleUnit.tivScaleUnitWeek;
 			// [Large] Scale Interval
-			KnTView3.TimeScale.Large.Interval = (byte)1;
+			KnTView3.TimeScale.Large.Interval = 1;
 			// [Large] Scale Format
 			KnTView3.TimeScale.Large.Format = "yyyy年m月d日";
 
 			// [Medium] Scale Unite
 			KnTView3.TimeScale.Medium.Unit = KnTViewLib.TivScaleUnit.tivScaleUnitDay;
 			// Medium Line Unit Interval
-			KnTView3.TimeScale.Medium.Interval = (byte)1;
+			KnTView3.TimeScale.Medium.Interval = 1;
 			// [Medium] Scale Format
 			KnTView3.TimeScale.Medium.Format = "d";
 

@@ -182,12 +182,12 @@ namespace TimeScale2 {
 			byte MediumSize = 8;
 			byte LargeSize = 10;
 			this.KnTView1.TimeScale.Large.Unit = KnTViewLib.TivScaleUnit.tuDay;
-			this.KnTView1.TimeScale.Large.Interval = (byte)1;
+			this.KnTView1.TimeScale.Large.Interval = 1;
 			this.KnTView1.TimeScale.Large.Format = "m/d";
 			this.KnTView1.TimeScale.Medium.Unit = KnTViewLib.TivScaleUnit.tuHour;
 			// A 12-hour interval gives two medium marks per day, one for each half shown by the
 			// "AMPM" format.
-			this.KnTView1.TimeScale.Medium.Interval = (byte)12;
+			this.KnTView1.TimeScale.Medium.Interval = 12;
 			this.KnTView1.TimeScale.Medium.Format = "AMPM";
 			this.KnTView1.TimeScale.Medium.Font.Size = MediumSize;
 			this.KnTView1.TimeScale.Small.Hidden = true;
@@ -197,25 +197,25 @@ namespace TimeScale2 {
 			this.KnTView2.TimeScale.Medium.Unit = KnTViewLib.TivScaleUnit.tuMinute;
 			// Each 15-minute medium division holds three 5-minute small divisions, and each small
 			// division holds five 1-minute sub-ticks.
-			this.KnTView2.TimeScale.Medium.Interval = (byte)15;
+			this.KnTView2.TimeScale.Medium.Interval = 15;
 			this.KnTView2.TimeScale.Medium.Format = "HH:nn";
 			this.KnTView2.TimeScale.Small.Unit = KnTViewLib.TivScaleUnit.tuMinute;
-			this.KnTView2.TimeScale.Small.Interval = (byte)5;
+			this.KnTView2.TimeScale.Small.Interval = 5;
 			this.KnTView2.TimeScale.Small.SubUnit = KnTViewLib.TivScaleUnit.tuMinute;
-			this.KnTView2.TimeScale.Small.SubInterval = (byte)1;
+			this.KnTView2.TimeScale.Small.SubInterval = 1;
 			this.KnTView2.TimeScale.WidthPerScale = 120;
 			this.KnTView2.Items.Add(null, null);
 			this.KnTView3.TimeScale.Large.Unit = KnTViewLib.TivScaleUnit.tuDay;
-			this.KnTView3.TimeScale.Large.Interval = (byte)1;
+			this.KnTView3.TimeScale.Large.Interval = 1;
 			this.KnTView3.TimeScale.Large.Format = "yyyy/m/d";
 			this.KnTView3.TimeScale.Medium.Unit = KnTViewLib.TivScaleUnit.tuHour;
-			this.KnTView3.TimeScale.Medium.Interval = (byte)1;
+			this.KnTView3.TimeScale.Medium.Interval = 1;
 			this.KnTView3.TimeScale.Medium.Format = "HH";
 			this.KnTView3.TimeScale.Small.Unit = KnTViewLib.TivScaleUnit.tuMinute;
 			// Each 60-minute small division is split by 15-minute sub-ticks into four parts.
-			this.KnTView3.TimeScale.Small.Interval = (byte)60;
+			this.KnTView3.TimeScale.Small.Interval = 60;
 			this.KnTView3.TimeScale.Small.SubUnit = KnTViewLib.TivScaleUnit.tuMinute;
-			this.KnTView3.TimeScale.Small.SubInterval = (byte)15;
+			this.KnTView3.TimeScale.Small.SubInterval = 15;
 			// Fits one large division, a single day, to the window width, so no WidthPerScale is
 			// set for this view.
 			this.KnTView3.TimeScale.WindowFit = KnTViewLib.TivWindowFit.wfFitToWindow;
@@ -223,7 +223,7 @@ namespace TimeScale2 {
 			this.KnTView4.ViewTopTime = "2010/1/1";
 			this.KnTView4.ColumnHeaders.Clear();
 			this.KnTView4.TimeScale.Large.Unit = KnTViewLib.TivScaleUnit.tuWeek;
-			this.KnTView4.TimeScale.Large.Interval = (byte)1;
+			this.KnTView4.TimeScale.Large.Interval = 1;
 			this.KnTView4.TimeScale.Large.Format = "yyyy年第ww週";
 			// For inputs in 0–255 the packed value is never negative, so the uint cast keeps it
 			// unchanged.
@@ -232,7 +232,7 @@ namespace TimeScale2 {
 			this.KnTView4.TimeScale.Large.Font.Size = LargeSize;
 			this.KnTView4.TimeScale.Large.Font.Italic = true;
 			this.KnTView4.TimeScale.Medium.Unit = KnTViewLib.TivScaleUnit.tuDay;
-			this.KnTView4.TimeScale.Medium.Interval = (byte)1;
+			this.KnTView4.TimeScale.Medium.Interval = 1;
 			this.KnTView4.TimeScale.Medium.Format = "aaa";
 			this.KnTView4.TimeScale.Medium.Fill.BackColor = (uint)this.RGB(120, 214, 128);
 			this.KnTView4.TimeScale.Medium.Color = (uint)this.RGB(255, 255, 255);

@@ -82,7 +82,7 @@ namespace TimeScale3 {
 			// [Large] Scale Unit
 			KnTView1.TimeScale.Large.Unit = KnTViewLib.TivScaleUnit.tivScaleUnitYear;
 			// [Large] Scale Interval
-			KnTView1.TimeScale.Large.Interval = (byte)1;
+			KnTView1.TimeScale.Large.Interval = 1;
 			// [Large] Scale Format
 			KnTView1.TimeScale.Large.Format = "yyyy";
 
@@ -90,7 +90,7 @@ namespace TimeScale3 {
 			// [Medium] Scale Unit
 			KnTView1.TimeScale.Medium.Unit = KnTViewLib.TivScaleUnit.tivScaleUnitMonth;
 			// [Medium] Scale Interval
-			KnTView1.TimeScale.Medium.Interval = (byte)1;
+			KnTView1.TimeScale.Medium.Interval = 1;
 			// [Medium] Scale Format
 			KnTView1.TimeScale.Medium.Format = "mmm";
 
@@ -98,11 +98,11 @@ namespace TimeScale3 {
 			// [Small] Scale Unit
 			KnTView1.TimeScale.Small.Unit = KnTViewLib.TivScaleUnit.tivScaleUnitMonth;
 			// [Small] Scale Interval
-			KnTView1.TimeScale.Small.Interval = (byte)3;
+			KnTView1.TimeScale.Small.Interval = 3;
 			// [Small] Scale Sub Unit
 			KnTView1.TimeScale.Small.SubUnit = KnTViewLib.TivScaleUnit.tivScaleUnitMonth;
 			// [Small] Scale Sub Interval
-			KnTView1.TimeScale.Small.SubInterval = (byte)1;
+			KnTView1.TimeScale.Small.SubInterval = 1;
 
 			// [Format]
 			// [Format] Width Per Scale
@@ -111,10 +111,10 @@ namespace TimeScale3 {
 			// [Large]
 			KnTView1.TimeScale.Large.Fill.BackColor = (uint)RGB(0,0,0);
 			// Font Name
-			((stdole.Font) (KnTView1.TimeScale.Large.Font)).Name = "Small Fonts";
+			KnTView1.TimeScale.Large.Font.Name = "Small Fonts";
 			// Font Size
 			wFontSize = 12;
-			((stdole.Font) (KnTView1.TimeScale.Large.Font)).Size = ((decimal) (sbyte) wFontSize);
+			KnTView1.TimeScale.Large.Font.Size = wFontSize;
 			// Font Color
 			KnTView1.TimeScale.Large.Color = (uint)RGB(0,130,114);
 
@@ -152,7 +152,7 @@ namespace TimeScale3 {
 				NObject = KnTView1.Items.Add(null, null);
 
 				// Set Number In First Cell
-				NObject.Cells.Item( (byte)1 ).Value = Convert.ToString( Counter );
+				NObject.Cells.Item( 1 ).Value = Convert.ToString( Counter );
 
 				// Number Increase
 				Counter ++;
@@ -171,7 +171,7 @@ namespace TimeScale3 {
 			// [Large] Scale Unit
 			KnTView2.TimeScale.Large.Unit = KnTViewLib.TivScaleUnit.tivScaleUnitDay;
 			// [Large] Scale Interval
-			KnTView2.TimeScale.Large.Interval = (byte)1;
+			KnTView2.TimeScale.Large.Interval = 1;
 			// [Large] Scale Format
 			KnTView2.TimeScale.Large.Format = "m/d";
 			// [Large] Sliding Letter
@@ -180,18 +180,18 @@ namespace TimeScale3 {
 			// [Medium] Scale Unit
 			KnTView2.TimeScale.Medium.Unit = KnTViewLib.TivScaleUnit.tivScaleUnitWeek;
 			// [Medium] Scale Interval
-			KnTView2.TimeScale.Medium.Interval = (byte)1;
+			KnTView2.TimeScale.Medium.Interval = 1;
 			// [Medium] Scale Format
 			KnTView2.TimeScale.Medium.Format = "d(ddd)";
 
 			// [Small] Scale Unit
 			KnTView2.TimeScale.Small.Unit = KnTViewLib.TivScaleUnit.tivScaleUnitHour;
 			// [Small] Scale Interval
-			KnTView2.TimeScale.Small.Interval = (byte)12;
+			KnTView2.TimeScale.Small.Interval = 12;
 			// [Small] Sub Unit
 			KnTView2.TimeScale.Small.SubUnit = KnTViewLib.TivScaleUnit.tivScaleUnitHour;
 			// [Small] Sub Interval
-			KnTView2.TimeScale.Small.SubInterval = (byte)0;
+			KnTView2.TimeScale.Small.SubInterval = 0;
 
 
 			// Item Counter Reset
@@ -204,7 +204,7 @@ namespace TimeScale3 {
 				NObject = KnTView2.Items.Add(null, null);
 				
 				// Set Number In First Cell
-				NObject.Cells.Item( (byte)1 ).Value = Convert.ToString( Counter );
+				NObject.Cells.Item( 1 ).Value = Convert.ToString( Counter );
 
 				//  Incremental Increase
 				Counter ++;
