@@ -324,8 +324,7 @@ namespace TimeScale
 		{
 			// Each click makes a new modeless window and keeps no reference to it, so repeated
 			// clicks open several independent copies.
-			Form SecondForm=new SecondForm();
-			SecondForm.Show();
+			new SecondForm().Show();
 		}
 
 
@@ -335,8 +334,7 @@ namespace TimeScale
 		private void cmdShow3rdForm_Click(object sender,EventArgs e)
 		{
 			// Like the second form, each click opens a fresh modeless window.
-			Form ThirdForm=new ThirdForm();
-			ThirdForm.Show();
+			new ThirdForm().Show();
 		}
 
 		/// <summary>
@@ -396,8 +394,7 @@ namespace TimeScale
 			/// </summary>
 			public virtual object Create()
 			{
-				object res=new TWinForm();
-				return res;
+				return new TWinForm();
 			}
 
 		}

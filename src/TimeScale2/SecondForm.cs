@@ -274,8 +274,7 @@ namespace TimeScale2 {
 		/// masks the inputs, so a value outside 0–255 spills into the neighbouring channel.
 		/// </summary>
 		internal int RGB(int red, int green, int blue) {
-			int RGB = (blue << 16) + (green << 8) + red;
-			return RGB;
+			return (blue << 16) + (green << 8) + red;
 		}
 	}
 }

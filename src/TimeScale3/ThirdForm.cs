@@ -237,15 +237,12 @@ namespace TimeScale3 {
 		// Designated Component To Specific RGB Variable Value
 		internal int RGB(int red, int green, int blue) 
 		{
-			// The Object Local Declared = All Type
-			int result;	// Integer
 			// Calculate RGB Value
-			result = (blue << 16) + (green << 8) + red;
 			// Packs the channels with red in the low byte, the COLORREF/OLE_COLOR order, unlike
 			// .NET ARGB. For example, RGB(0,130,114) = 114·65536 + 130·256 = 7504384 (0x728200).
 			// Each channel must be 0 to 255; a larger value spills into the next one, so red 256
 			// becomes green 1.
-			return result;
+			return (blue << 16) + (green << 8) + red;
 		}
 
 
@@ -292,8 +289,7 @@ namespace TimeScale3 {
 			/// </summary>
 			public virtual object Create()
 			{
-				object res = new ThirdForm();
-				return res;
+				return new ThirdForm();
 			}
 		}
 	}

@@ -47,9 +47,7 @@ namespace Borland.Delphi
 		{
 			get
 			{
-				int Result;
-				Result = FID;
-				return Result;
+				return FID;
 			}
 		}
 		
@@ -78,10 +76,8 @@ namespace Borland.Delphi
 			
 			public virtual object Create(int AID)
 			{
-				object Result;
 				// Each call builds a new attribute; AID is stored unchecked.
-				Result = new MessageMethodAttribute(AID);
-				return Result;
+				return new MessageMethodAttribute(AID);
 			}
 		}
 	} /* class MessageMethodAttribute */
