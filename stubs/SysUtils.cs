@@ -7,12 +7,10 @@ namespace Borland.Vcl.Units
 		static SysUtils()
 		{
 			Initialize();
-			return;
 		}
 
 		public static void Initialize()
 		{
-			return;
 		}
 	}
 }

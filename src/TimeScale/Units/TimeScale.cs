@@ -29,12 +29,10 @@ namespace TimeScale.Units
 			RuntimeHelpers.RunClassConstructor(typeof(TimeScale2.Units.TimeScale2).TypeHandle);
 			RuntimeHelpers.RunClassConstructor(typeof(TimeScale3.Units.TimeScale3).TypeHandle);
 			Initialize();
-			return;
 		}
 
 		public static void Initialize()
 		{
-            return;
 		}
 	
 	}

@@ -25,12 +25,10 @@ namespace TimeScale2.Units
 			RuntimeHelpers.RunClassConstructor(typeof(Borland.Delphi.Units.System).TypeHandle);
 			RuntimeHelpers.RunClassConstructor(typeof(Borland.Vcl.Units.SysUtils).TypeHandle);
 			Initialize();
-			return;
 		}
 
 		public static void Initialize()
 		{
-            return;
 		}
 	
 	}

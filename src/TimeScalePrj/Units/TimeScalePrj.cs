@@ -26,7 +26,6 @@ namespace TimeScalePrj.Units
 		{
 			// Blocks until the main window closes.
 			Application.Run(new TimeScale.TWinForm());
-            return;
 		}
 
 		/// <summary>
@@ -38,7 +37,6 @@ namespace TimeScalePrj.Units
 			RuntimeHelpers.RunClassConstructor(typeof(TimeScale.Units.TimeScale).TypeHandle);
 			RuntimeHelpers.RunClassConstructor(typeof(TimeScale2.Units.TimeScale2).TypeHandle);
 			RuntimeHelpers.RunClassConstructor(typeof(TimeScale3.Units.TimeScale3).TypeHandle);
-            return;
 		}
 	
 	}

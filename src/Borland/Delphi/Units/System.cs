@@ -8,12 +8,10 @@ namespace Borland.Delphi.Units
 		static System()
 		{
 			Initialize();
-			return;
 		}
 
 		public static void Initialize()
 		{
-			return;
 		}
 	}
 }
